@@ -1,0 +1,16 @@
+using unvell.ReoGrid.Chart.Model;
+using unvell.ReoGrid.Graphics;
+
+namespace unvell.ReoGrid.Chart
+{
+	/// <summary>
+	/// Orientation of axis label text relative to the axis.
+	/// </summary>
+	public enum AxisTextDirection
+	{
+		Horizontal,
+		Up,
+		Down,
+		Column,
+	}
+}
