@@ -1,7 +1,4 @@
 #region N
-using unvell.ReoGrid.DataFormat;
-using unvell.ReoGrid.DataFormat.CellValueFormatExtension;
-using unvell.ReoGrid.Utility;
 
 #endregion N
 

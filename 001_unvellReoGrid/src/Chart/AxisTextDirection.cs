@@ -1,5 +1,3 @@
-using unvell.ReoGrid.Chart.Model;
-using unvell.ReoGrid.Graphics;
 
 namespace unvell.ReoGrid.Chart
 {

@@ -1,6 +1,3 @@
-using unvell.ReoGrid.Events;
-using unvell.ReoGrid.FillPattern;
-using unvell.ReoGrid.Graphics;
 
 namespace unvell.ReoGrid.Formula
 {

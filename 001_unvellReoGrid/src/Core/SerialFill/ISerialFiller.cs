@@ -1,6 +1,4 @@
 using unvell.ReoGrid.Core.Worksheet.Additional;
-using unvell.ReoGrid.Utility;
-using static unvell.ReoGrid.WorksheetRangeExtents;
 
 namespace unvell.ReoGrid.Core.SerialFill
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Schema;
-using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Drawing;
-using unvell.ReoGrid.Graphics;
 
 namespace unvell.ReoGrid.Core.Worksheet.Additional
 {
