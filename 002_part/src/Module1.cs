@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
@@ -8,10 +9,12 @@ using DayViewUIExtension;
 
 internal static unsafe partial class Module1
 {
+    [DllImport("msvcrt", EntryPoint = "free")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void delete(void* p0, uint p1);
 
+    [DllImport("msvcrt", EntryPoint = "malloc")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void* @new(uint p0);
@@ -34,9 +37,10 @@ internal static unsafe partial class Module1
 
     internal static IUIExtension* CreateUIExtensionInterface()
     {
-        // The bridge block is 12 bytes, with the tab icon at offset 4 and the translation
-        // interface at offset 8. The same size must be passed to every delete of this block.
-        CDayViewUIExtensionBridge* bridge = (CDayViewUIExtensionBridge*)@new(12u);
+        // The bridge block is three pointers long, with the tab icon in the second and the
+        // translation interface in the third. The same size must be passed to every delete of
+        // this block.
+        CDayViewUIExtensionBridge* bridge = (CDayViewUIExtensionBridge*)@new((uint)(3 * sizeof(void*)));
         bool constructed = false;
         CDayViewUIExtensionBridge* result;
 
@@ -60,21 +64,29 @@ internal static unsafe partial class Module1
             // throwing.
             if (!constructed)
             {
-                delete((void*)bridge, 12u);
+                delete((void*)bridge, (uint)(3 * sizeof(void*)));
             }
         }
 
         return (IUIExtension*)result;
     }
 
+    internal static CDayViewUIExtensionBridge* ConstructBridge(CDayViewUIExtensionBridge* bridge)
+    {
+        // The tab icon is a blank 16x16 placeholder, and no translator is set until Initialize.
+        *(HICON__**)((byte*)bridge + sizeof(void*)) = (HICON__*)new Bitmap(16, 16).GetHicon().ToPointer();
+        *(ITransText**)((byte*)bridge + 2 * sizeof(void*)) = null;
+        return bridge;
+    }
+
     internal static void Release(CDayViewUIExtensionBridge* bridge)
     {
-        delete((void*)bridge, 12u);
+        delete((void*)bridge, (uint)(3 * sizeof(void*)));
     }
 
     internal static void Initialize(CDayViewUIExtensionBridge* bridge, ITransText* pTT)
     {
-        ITransText** transText = (ITransText**)((byte*)bridge + 8);
+        ITransText** transText = (ITransText**)((byte*)bridge + 2 * sizeof(void*));
 
         // Only the first non-null translator is kept, and later calls leave it unchanged.
         if (*transText == null)
@@ -85,7 +97,7 @@ internal static unsafe partial class Module1
 
     internal static HICON__* GetTabIcon(CDayViewUIExtensionBridge* bridge)
     {
-        return *(HICON__**)((byte*)bridge + 4);
+        return *(HICON__**)((byte*)bridge + sizeof(void*));
     }
 
     internal static void LoadPreferences(CDayViewUIExtensionBridge* bridge, IPreferences* pPrefs, char* szKey)
@@ -215,13 +227,13 @@ internal static unsafe partial class Module1
         }
 
         byte* data = (byte*)select;
-        // The select data holds a string pointer at offset 8 and one-byte flags at offsets 4, 12
-        // and 13, which are passed to the core in that order.
+        // The select data holds a string pointer at offset 8 and one-byte flags at offset 4 and
+        // right after the pointer, which are passed to the core in that order.
         string id = new string(*(char**)(data + 8));
 
         return GetDayView((DayViewRoot*)((byte*)window + 4)).SelectTask(id, whichTask,
-                                                                        data[12] != 0,
-                                                                        data[13] != 0,
+                                                                        data[8 + sizeof(char*)] != 0,
+                                                                        data[9 + sizeof(char*)] != 0,
                                                                         data[4] != 0);
     }
 
