@@ -74,7 +74,11 @@ internal static unsafe partial class Module1
     internal static CDayViewUIExtensionBridge* ConstructBridge(CDayViewUIExtensionBridge* bridge)
     {
         // The tab icon is a blank 16x16 placeholder, and no translator is set until Initialize.
-        *(HICON__**)((byte*)bridge + sizeof(void*)) = (HICON__*)new Bitmap(16, 16).GetHicon().ToPointer();
+        using (var icon = new Bitmap(16, 16))
+        {
+            *(HICON__**)((byte*)bridge + sizeof(void*)) = (HICON__*)icon.GetHicon().ToPointer();
+        }
+
         *(ITransText**)((byte*)bridge + 2 * sizeof(void*)) = null;
         return bridge;
     }
