@@ -5,32 +5,31 @@ using Cyvovel.Tdl.PluginHelpers;
 using DayViewUIExtension;
 using Xunit;
 
-// Calls the bridge as the host does, on a window block whose day-view root holds a view of three
-// tasks; in view order (start date, then id) they are 1, 2, 3.
+// Calls the bridge as the host does, on a window it made with a day view of three tasks; in view
+// order (start date, then id) they are 1, 2, 3.
 public unsafe class DayViewBridgeTests : IDisposable
 {
     private const uint WM_KEYDOWN = 0x0100, WM_KEYUP = 0x0101, VK_LEFT = 0x25, VK_UP = 0x26, VK_DOWN = 0x28;
 
-    private readonly CDayViewUIExtensionBridgeWindow* window = (CDayViewUIExtensionBridgeWindow*)Marshal.AllocHGlobal(16);
+    private readonly CDayViewUIExtensionBridge* bridge = (CDayViewUIExtensionBridge*)Module1.CreateUIExtensionInterface();
+    private readonly CDayViewUIExtensionBridgeWindow* window;
     private DayViewRoot* Root => (DayViewRoot*)((byte*)window + 4);
 
     public DayViewBridgeTests()
     {
         var day = new DateTime(2026, 12, 1);
-        Module1.InitDayViewRoot(Root);
-        Module1.SetDayView(Root, new DayViewUIExtensionCore(new TaskList
+        window = Module1.CreateWindow(bridge, new TaskList
         {
             new Task(3, "Review the code", day.AddDays(1), day.AddDays(3)),
             new Task(1, "Plan the release", day, day.AddDays(1)),
             new Task(2, "Write code", day.AddDays(1), day.AddDays(2)),
-        }));
+        });
     }
 
     public void Dispose()
     {
-        Module1.GetDayView(Root).Dispose();
-        Module1.FreeDayView(Root);
-        Marshal.FreeHGlobal((IntPtr)window);
+        Module1.Release(window);
+        Module1.Release(bridge);
     }
 
     private bool Key(uint message, uint key, IntPtr? hwnd = null)
@@ -151,8 +150,10 @@ public unsafe class DayViewBridgeTests : IDisposable
     [Fact]
     public void SaveToImageNeedsATask()
     {
-        Module1.SetDayView(Root, new DayViewUIExtensionCore(new TaskList()));
-        Assert.False(CanDo(IUI_APPCOMMAND.IUI_SAVETOIMAGE, 0));
+        var empty = Module1.CreateWindow(bridge, new TaskList());
+        var data = new IUIAPPCOMMANDDATA();
+        Assert.False(Module1.CanDoAppCommand(empty, IUI_APPCOMMAND.IUI_SAVETOIMAGE, &data));
+        Module1.Release(empty);
     }
 
     [Fact]

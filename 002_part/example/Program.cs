@@ -1,11 +1,10 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Cyvovel.Tdl.PluginHelpers;
 using DayViewUIExtension;
 
-// Does the host's part: loads the bridge, gives a window a day view of three tasks, makes each call
-// the host makes and prints its result, then shows the view until the form is closed.
+// Does the host's part: loads the bridge, gets from it a window with a day view of three tasks, makes
+// each call the host makes and prints its result, then shows the view until the form is closed.
 internal static unsafe class Program
 {
     private const uint WM_KEYDOWN = 0x0100, VK_DOWN = 0x28;
@@ -20,17 +19,14 @@ internal static unsafe class Program
         Module1.Initialize(bridge, &translator);
         Console.WriteLine("GetTabIcon: " + ((IntPtr)Module1.GetTabIcon(bridge) != IntPtr.Zero));
 
-        // The window block holds its day-view root at offset 4.
-        var window = (CDayViewUIExtensionBridgeWindow*)Marshal.AllocHGlobal(16);
-        var root = (DayViewRoot*)((byte*)window + 4);
-        Module1.InitDayViewRoot(root);
-        var tasks = new TaskList
+        var window = Module1.CreateWindow(bridge, new TaskList
         {
             new Task(1, "Plan the release", new DateTime(2026, 12, 1), new DateTime(2026, 12, 4)),
             new Task(2, "Write the code", new DateTime(2026, 12, 5), new DateTime(2026, 12, 18)),
             new Task(3, "Review the code", new DateTime(2026, 12, 19), new DateTime(2026, 12, 23)),
-        };
-        Module1.SetDayView(root, new DayViewUIExtensionCore(tasks));
+        });
+        var root = (DayViewRoot*)((byte*)window + 4);
+        Console.WriteLine("CreateWindow: " + (window != null));
 
         IntPtr hwnd = (IntPtr)Module1.Hwnd(window);
         Console.WriteLine("Hwnd: " + (hwnd != IntPtr.Zero));
@@ -58,9 +54,8 @@ internal static unsafe class Program
         form.Controls.Add(view);
         Application.Run(form);
 
-        Module1.FreeDayView(root);
-        Marshal.FreeHGlobal((IntPtr)window);
+        Module1.Release(window);
         Module1.Release(bridge);
-        Console.WriteLine("FreeDayView, Release: done");
+        Console.WriteLine("Release: done");
     }
 }

@@ -88,6 +88,27 @@ internal static unsafe partial class Module1
         delete((void*)bridge, (uint)(3 * sizeof(void*)));
     }
 
+    internal static CDayViewUIExtensionBridgeWindow* CreateWindow(CDayViewUIExtensionBridge* bridge, TaskList tasks)
+    {
+        // The window block holds its day-view root at offset 4, one pointer wide. The same size
+        // must be passed to every delete of this block. A failed allocation returns null.
+        CDayViewUIExtensionBridgeWindow* window = (CDayViewUIExtensionBridgeWindow*)@new((uint)(4 + sizeof(void*)));
+        if (window != null)
+        {
+            SetDayView(InitDayViewRoot((DayViewRoot*)((byte*)window + 4)), new DayViewUIExtensionCore(tasks));
+        }
+
+        return window;
+    }
+
+    internal static void Release(CDayViewUIExtensionBridgeWindow* window)
+    {
+        DayViewRoot* root = (DayViewRoot*)((byte*)window + 4);
+        GetDayView(root).Dispose();
+        FreeDayView(root);
+        delete((void*)window, (uint)(4 + sizeof(void*)));
+    }
+
     internal static void Initialize(CDayViewUIExtensionBridge* bridge, ITransText* pTT)
     {
         ITransText** transText = (ITransText**)((byte*)bridge + 2 * sizeof(void*));
