@@ -25,7 +25,6 @@ internal static unsafe class Program
             new Task(2, "Write the code", new DateTime(2026, 12, 5), new DateTime(2026, 12, 18)),
             new Task(3, "Review the code", new DateTime(2026, 12, 19), new DateTime(2026, 12, 23)),
         });
-        var root = (DayViewRoot*)((byte*)window + 4);
         Console.WriteLine("CreateWindow: " + (window != null));
 
         IntPtr hwnd = (IntPtr)Module1.Hwnd(window);
@@ -45,11 +44,12 @@ internal static unsafe class Program
             var select = new IUISELECTTASK { szWords = text };
             Console.WriteLine("DoAppCommand(select first \"review\"): " + Module1.DoAppCommand(window, IUI_APPCOMMAND.IUI_SELECTFIRSTTASK, &select));
         }
+        // Like the host, the example knows the view only by its window handle.
+        var view = Control.FromHandle(hwnd);
         Module1.SetReadOnly(window, true);
-        Console.WriteLine("SetReadOnly(true): background " + Module1.GetDayView(root).BackColor.Name);
+        Console.WriteLine("SetReadOnly(true): background " + view.BackColor.Name);
 
         var form = new Form { Text = "Day view" };
-        var view = Module1.GetDayView(root);
         view.Dock = DockStyle.Fill;
         form.Controls.Add(view);
         Application.Run(form);
