@@ -10,7 +10,7 @@ namespace unvell.ReoGrid.Core.Worksheet.Additional
 	/// </summary>
 	public static class CopyConditionalFormatsHelper
 	{
-		private static readonly Regex CellAddressRegex = new Regex(@"\$?[A-Z]+\$?[0-9]+(:\$?[A-Z]+\$?[0-9]+)?");
+		private static readonly Regex CellAddressRegex = new Regex(@"\$?[A-Z]+\$?[0-9]+");
 		public static void CopyConditionalFormatting(unvell.ReoGrid.Worksheet source, Cell src, Cell dst)
 		{
 			dst.Worksheet.ConditionalFormats ??= new System.Collections.Generic.List<ConditionalFormat>();
