@@ -12,12 +12,12 @@ internal static unsafe partial class Module1
     [DllImport("msvcrt", EntryPoint = "free")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void delete(void* p0, uint p1);
+    internal static extern void delete(void* block, uint size);
 
     [DllImport("msvcrt", EntryPoint = "malloc")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void* @new(uint p0);
+    internal static extern void* @new(uint size);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool Close(CDayViewUIExtensionBridge* bridge)
@@ -64,7 +64,7 @@ internal static unsafe partial class Module1
             // throwing.
             if (!constructed)
             {
-                delete((void*)bridge, (uint)(3 * sizeof(void*)));
+                delete(bridge, (uint)(3 * sizeof(void*)));
             }
         }
 
@@ -85,7 +85,7 @@ internal static unsafe partial class Module1
 
     internal static void Release(CDayViewUIExtensionBridge* bridge)
     {
-        delete((void*)bridge, (uint)(3 * sizeof(void*)));
+        delete(bridge, (uint)(3 * sizeof(void*)));
     }
 
     internal static CDayViewUIExtensionBridgeWindow* CreateWindow(CDayViewUIExtensionBridge* bridge, TaskList tasks)
@@ -106,7 +106,7 @@ internal static unsafe partial class Module1
         DayViewRoot* root = (DayViewRoot*)((byte*)window + 4);
         GetDayView(root).Dispose();
         FreeDayView(root);
-        delete((void*)window, (uint)(4 + sizeof(void*)));
+        delete(window, (uint)(4 + sizeof(void*)));
     }
 
     internal static void Initialize(CDayViewUIExtensionBridge* bridge, ITransText* pTT)
@@ -181,18 +181,18 @@ internal static unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool CanDoAppCommand(CDayViewUIExtensionBridgeWindow* window, IUI_APPCOMMAND nCmd, IUIAPPCOMMANDDATA* pData)
     {
-        switch ((int)nCmd)
+        switch (nCmd)
         {
-        case 6:
+        case IUI_APPCOMMAND.IUI_SETFOCUS:
             // Enabled only while the panel itself lacks focus.
             return !GetDayView((DayViewRoot*)((byte*)window + 4)).Focused;
 
-        case 8:
-        case 9:
-        case 10:
-        case 11:
-        case 20:
-        case 21:
+        case IUI_APPCOMMAND.IUI_GETNEXTTASK:
+        case IUI_APPCOMMAND.IUI_GETNEXTTOPLEVELTASK:
+        case IUI_APPCOMMAND.IUI_GETPREVTASK:
+        case IUI_APPCOMMAND.IUI_GETPREVTOPLEVELTASK:
+        case IUI_APPCOMMAND.IUI_GETNEXTVISIBLETASK:
+        case IUI_APPCOMMAND.IUI_GETPREVVISIBLETASK:
             if (pData != null)
             {
                 uint fromTaskID = *(uint*)pData;
@@ -204,15 +204,15 @@ internal static unsafe partial class Module1
             }
             break;
 
-        case 12:
+        case IUI_APPCOMMAND.IUI_SAVETOIMAGE:
             return GetDayView((DayViewRoot*)((byte*)window + 4)).CanSaveToImage();
 
         // These commands are always enabled.
-        case 14:
-        case 15:
-        case 16:
-        case 17:
-        case 18:
+        case IUI_APPCOMMAND.IUI_SELECTFIRSTTASK:
+        case IUI_APPCOMMAND.IUI_SELECTNEXTTASK:
+        case IUI_APPCOMMAND.IUI_SELECTNEXTTASKINCLCURRENT:
+        case IUI_APPCOMMAND.IUI_SELECTPREVTASK:
+        case IUI_APPCOMMAND.IUI_SELECTLASTTASK:
             return true;
         }
 
@@ -270,7 +270,7 @@ internal static unsafe partial class Module1
     internal static HWND__* Hwnd(CDayViewUIExtensionBridgeWindow* window)
     {
         // Reading Handle creates the control's window if it does not exist yet.
-        IntPtr handle = ((System.Windows.Forms.Control)GetDayView((DayViewRoot*)((byte*)window + 4))).Handle;
+        IntPtr handle = GetDayView((DayViewRoot*)((byte*)window + 4)).Handle;
         return (HWND__*)handle.ToPointer();
     }
 
