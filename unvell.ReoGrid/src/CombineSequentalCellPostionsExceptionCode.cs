@@ -1,7 +1,3 @@
-#region N
-
-#endregion N
-
 namespace unvell.ReoGrid
 {
 	/// <summary>

@@ -59,10 +59,10 @@ namespace unvell.ReoGrid.Core.SerialFill
 			k = 0;
 			c = 0;
 			int n = Data.Length;
-			double S1 = 0;
+			double Sxy = 0;
 			double Sy = 0;
 			double Sx = 0;
-			double Sxy = 0;
+			double Sxx = 0;
 			if (Data.Length > 0)
 			{
 				List<double> listX = new List<double>();
@@ -82,14 +82,13 @@ namespace unvell.ReoGrid.Core.SerialFill
 				{
 					for (int i = 0; i < listX.Count; i++)
 					{
-						S1 += listX[i] * listY[i];
+						Sxy += listX[i] * listY[i];
 						Sy += listY[i];
-						Sxy += listX[i] * listX[i];
+						Sxx += listX[i] * listX[i];
 						Sx += listX[i];
 					}
-					// This is a least-squares line. S1 holds the sum of x*y and Sxy the sum of x
-					// squared. For values 2,4,6: k=(48-36)/(15-9)=2 and c=(12-6)/3=2.
-					k = (n * S1 - Sx * Sy) / (n * Sxy - Sx * Sx);
+					// This is a least-squares line. For values 2,4,6: k=(48-36)/(15-9)=2 and c=(12-6)/3=2.
+					k = (n * Sxy - Sx * Sy) / (n * Sxx - Sx * Sx);
 					c = (Sy - k * Sx) / n;
 				}
 				else if (n == 1)
